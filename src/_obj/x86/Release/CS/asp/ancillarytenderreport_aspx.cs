@@ -1285,5 +1285,97 @@ namespace ASP {
             #line hidden
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t<div class=\"left-side-bar\">\r\n\t\t<div class=\"menu-block\">\r\n\t\t\t<div class=\"sidebar-menu\">\r\n\t\t\t\t<ul>\r\n\t\t\t\t\t<li class=\"dropdown\">\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>"));
+            System.Web.UI.LiteralControl @__ctrl1 = this.__BuildControl__control201();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl2 = this.__BuildControlA923();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3 = this.__BuildControl__control203();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4 = this.__BuildControlLi4();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5 = this.__BuildControl__control219();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            System.Web.UI.LiteralControl @__ctrl6 = this.__BuildControl__control220();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            System.Web.UI.LiteralControl @__ctrl7 = this.__BuildControl__control221();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            System.Web.UI.WebControls.DropDownList @__ctrl8 = this.__BuildControlddlULB();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            System.Web.UI.LiteralControl @__ctrl9 = this.__BuildControl__control222();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            System.Web.UI.WebControls.Label @__ctrl10 = this.__BuildControllblAllULB();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            System.Web.UI.LiteralControl @__ctrl11 = this.__BuildControl__control223();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            System.Web.UI.WebControls.CheckBox @__ctrl12 = this.__BuildControlchkAllULB();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            System.Web.UI.LiteralControl @__ctrl13 = this.__BuildControl__control224();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            System.Web.UI.WebControls.Button @__ctrl14 = this.__BuildControlbtnShow();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            System.Web.UI.LiteralControl @__ctrl15 = this.__BuildControl__control225();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            System.Web.UI.WebControls.LinkButton @__ctrl16 = this.__BuildControlLinkdownload();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            System.Web.UI.LiteralControl @__ctrl17 = this.__BuildControl__control227();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            System.Web.UI.WebControls.ImageButton @__ctrl18 = this.__BuildControlbtnExprotExcel();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            System.Web.UI.LiteralControl @__ctrl19 = this.__BuildControl__control228();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl20 = this.__BuildControltableReport();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            System.Web.UI.LiteralControl @__ctrl21 = this.__BuildControl__control264();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            System.Web.UI.LiteralControl @__ctrl22 = this.__BuildControl__control265();
+            @__parser.AddParsedSubObject(@__ctrl22);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl23 = this.__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            System.Web.UI.LiteralControl @__ctrl24 = this.__BuildControl__control266();
+            @__parser.AddParsedSubObject(@__ctrl24);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl25 = this.__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__ctrl25);
+            System.Web.UI.LiteralControl @__ctrl26 = this.__BuildControl__control267();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl27 = this.__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__ctrl27);
+            System.Web.UI.LiteralControl @__ctrl28 = this.__BuildControl__control268();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl29 = this.__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__ctrl29);
+            System.Web.UI.LiteralControl @__ctrl30 = this.__BuildControl__control269();
+            @__parser.AddParsedSubObject(@__ctrl30);
+            System.Web.UI.LiteralControl @__ctrl31 = this.__BuildControl__control270();
+            @__parser.AddParsedSubObject(@__ctrl31);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlTree(ancillarytenderreport_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta charset=\"utf-8\" />\r\n\t<title>Ancillary Work/Composit Unit - Tender Report</title>\r\n</head>\r\n<body>\r\n\t"));
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Trace data for Visual Studio's Page Inspector, which is not on this host.
+        private void __PageInspector_SetTraceData(object[] parameters) {
+        }
     }
 }
