@@ -21,9 +21,5 @@ echo $! >run/fastcgi.pid
 nginx -p "$PWD" -c nginx.conf
 
 url=http://127.0.0.1:8080/ancillarytenderreport.aspx
-for i in $(seq 60); do
-    curl -sf -o /dev/null "$url" && break
-    sleep 1
-done
-curl -sf -o /dev/null "$url"
+curl -sf --retry 60 --retry-connrefused --retry-delay 1 -o /dev/null "$url"
 echo "Serving $url"
