@@ -44,7 +44,7 @@ public class ReportPageTests
         Assert.Equal(new[] { "--Select ULB--", "Akola Municipal Council", "Nagpur Municipal Corporation" }, options);
         string table = page.Substring(page.IndexOf("<table id=\"tableReport\""));
         foreach (string heading in Headings)
-            Assert.Contains("<td>" + heading, table);
+            Assert.Contains("<td>" + heading + "</td>", table);
         Assert.Contains("id=\"A923\"", page);
         Assert.Contains("id=\"Li4\"", page);
         Assert.Equal(0, DataRows(page));
@@ -84,8 +84,7 @@ public class ReportPageTests
         Assert.Equal("attachment", response.Content.Headers.ContentDisposition.DispositionType);
         string[] lines = (await response.Content.ReadAsStringAsync()).Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries);
         Assert.Equal(3, lines.Length);
-        Assert.StartsWith("\"Municipality\",\"Dumpsite Location\",", lines[0]);
-        Assert.Equal(16, lines[0].Split(',').Length);
+        Assert.Equal("\"" + string.Join("\",\"", Headings) + "\"", lines[0]);
         Assert.Equal("\"Nagpur Municipal Corporation\",\"Bhandewadi\",\"Compost unit, phase \"\"A\"\"\",\"1250000.50\",\"AAFS/12\","
             + "\"05-03-2024\",\"1200000.00\",\"Yes\",\"1180000.00\",\"1st Call\",\"2024_NMC_1001\",\"NIT/7\",\"10-04-2024\",\"3\",\"Yes\","
             + "\"Green Earth & Co.\"", lines[1]);

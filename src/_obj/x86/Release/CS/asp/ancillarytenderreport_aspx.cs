@@ -241,7 +241,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control245() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("AA&FS Amount>");
+            @__ctrl = new System.Web.UI.LiteralControl("AA&FS Amount");
             
             #line 29 "ancillarytenderreport.aspx"
              
