@@ -48,6 +48,8 @@ public class ReportPageTests
         Assert.Contains("id=\"A923\"", page);
         Assert.Contains("id=\"Li4\"", page);
         Assert.Equal(0, DataRows(page));
+        foreach (string path in new[] { "bin/sbm.dll", "obj/project.assets.json", "App_Data/schema.sql" })
+            Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("http://127.0.0.1:8080/" + path)).StatusCode);
     }
 
     [Fact]
