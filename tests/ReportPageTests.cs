@@ -49,7 +49,7 @@ public class ReportPageTests
         Assert.Contains("id=\"Li4\"", page);
         Assert.Equal(0, DataRows(page));
         foreach (string path in new[] { "bin/sbm.dll", "obj/project.assets.json", "App_Data/schema.sql" })
-            Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("http://127.0.0.1:8080/" + path)).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync(new System.Uri(new System.Uri(Url), path))).StatusCode);
     }
 
     [Fact]
